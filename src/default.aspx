@@ -29,7 +29,7 @@
                 <asp:BoundField DataField="City" HeaderText="شهر" />
                 <asp:TemplateField>
                     <ItemTemplate>
-                        <asp:LinkButton runat="server" Text="حذف" CommandName="Delete"
+                        <asp:LinkButton runat="server" Text="حذف" CommandName="Remove"
                             CommandArgument='<%# Eval("Id") %>' OnClientClick="return confirmDelete(this);" />
                     </ItemTemplate>
                 </asp:TemplateField>

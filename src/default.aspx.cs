@@ -15,7 +15,7 @@ namespace BootStrapConfirm
         }
         protected void grdDemo_RowCommand(object sender, GridViewCommandEventArgs e)
         {
-            if (e.CommandName == "Delete")
+            if (e.CommandName == "Remove")
             {
                 LinkButton lnkdelete = (LinkButton)e.CommandSource;
                 var dealId = lnkdelete.CommandArgument;

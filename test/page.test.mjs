@@ -21,13 +21,13 @@ test('the first load lists the five records', async () => {
     for (const name of names) assert.ok(html.includes(name), name);
 });
 
-test('deleting a record keeps the other four and shows the alert', async () => {
+test('deleting the last record keeps the other four and shows the alert', async () => {
     const html = await (await fetch(url)).text();
     const field = name => html.match(`id="${name}" value="([^"]*)"`)[1];
     const targets = [...html.matchAll(/__doPostBack\(&#39;([^&]+)&#39;/g)].map(m => m[1]);
-    const body = new URLSearchParams({ __EVENTTARGET: targets[1], __EVENTARGUMENT: '',
+    const body = new URLSearchParams({ __EVENTTARGET: targets[4], __EVENTARGUMENT: '',
         __VIEWSTATE: field('__VIEWSTATE'), __EVENTVALIDATION: field('__EVENTVALIDATION') });
     const after = await (await fetch(url, { method: 'POST', body })).text();
-    for (const name of names) assert.equal(after.includes(name), name !== names[1], name);
+    for (const name of names) assert.equal(after.includes(name), name !== names[4], name);
     assert.ok(after.includes("BootstrapDialog.alert('رکورد با موفقیت حذف شد');"));
 });

@@ -27,7 +27,7 @@ test('deleting the last record keeps the other four and shows the alert', async 
     const targets = [...html.matchAll(/__doPostBack\(&#39;([^&]+)&#39;/g)].map(m => m[1]);
     const body = new URLSearchParams({ __EVENTTARGET: targets[4], __EVENTARGUMENT: '',
         __VIEWSTATE: field('__VIEWSTATE'), __EVENTVALIDATION: field('__EVENTVALIDATION') });
-    const after = await (await fetch(url, { method: 'POST', body })).text();
-    for (const name of names) assert.equal(after.includes(name), name !== names[4], name);
-    assert.ok(after.includes("BootstrapDialog.alert('رکورد با موفقیت حذف شد');"));
+    const reply = await (await fetch(url, { method: 'POST', body })).text();
+    for (const name of names) assert.equal(reply.includes(name), name !== names[4], name);
+    assert.ok(reply.includes("BootstrapDialog.alert('رکورد با موفقیت حذف شد');"));
 });

@@ -18,9 +18,9 @@ namespace BootStrapConfirm
             if (e.CommandName == "Remove")
             {
                 LinkButton lnkdelete = (LinkButton)e.CommandSource;
-                var dealId = lnkdelete.CommandArgument;
+                var detailId = lnkdelete.CommandArgument;
                 List<Details> objDetail = (List<Details>)ViewState["Data"];
-                objDetail.RemoveAll(p => p.Id == Convert.ToInt32(dealId));
+                objDetail.RemoveAll(p => p.Id == Convert.ToInt32(detailId));
                 ViewState["Data"] = objDetail;
                 gridbind();
                 ScriptManager.RegisterClientScriptBlock(this, this.GetType(), "AlertBox", "BootstrapDialog.alert('رکورد با موفقیت حذف شد');", true);

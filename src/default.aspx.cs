@@ -33,7 +33,7 @@ namespace BootStrapConfirm
                 Details objDetail = new Details();
                 ViewState["Data"] = objDetail.GetDetails();
             }
-            grdDemo.DataSource = (List<Details>)ViewState["Data"];
+            grdDemo.DataSource = ViewState["Data"];
             grdDemo.DataBind();
         }
 
